@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using GulusResources = SelsaVio.Gulu.Gulus.Properties.Resources;
 using FiltersResources = SelsaVio.Gulu.Filters.Properties.Resources;
@@ -23,7 +24,8 @@ namespace SelsaVio.Gulu.Example {
             Console.WriteLine("{0} ({1})", GulusResources.SRG_NAME, GulusResources.SRG_CATEGORY);
             Console.WriteLine("Filter error: {0}", FiltersResources.ERROR_EXTENSION_EMPTY);
             Console.WriteLine("Win status: {0}", WinResources.TEXT_READY);
-            Console.WriteLine("Win BMP_GULU: {0}x{1}", WinResources.BMP_GULU.Width, WinResources.BMP_GULU.Height);
+            Bitmap gulu = WinResources.BMP_GULU;
+            Console.WriteLine("Win BMP_GULU: {0}x{1}", gulu.Width, gulu.Height);
         }
     }
 }
