@@ -28,7 +28,7 @@ internal interface IFormatBuilder {
     /// </summary>
     /// <returns>String inside the footer of the file list.</returns>
     string BuildFooter();
+}
 
 #endregion IFormatBuilder
-}
 }
